@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class Coins : MonoBehaviour {
+
+	void Update () {
+		// Spins around Y at about 150 degrees per second.
+		transform.Rotate(new Vector3(0,transform.rotation.y+150*Time.deltaTime,0));
+	}
+	void OnTriggerEnter (Collider other) {
+		if (other.tag == "Player") {
+			Destroy(gameObject);
+		}
+	}
+}
