@@ -9,6 +9,7 @@ public class Coins : MonoBehaviour {
 	void OnTriggerEnter (Collider other) {
 		if (other.tag == "Player") {
 			Destroy(gameObject);
+			GameObject.Find("_GameManager").GetComponent<GameManager>().FoundCoin();
 		}
 	}
 }

@@ -5,16 +5,7 @@ using UnityEngine;
 /// is in the background. The Map flags are independent. Each spawn method runs every block whose
 /// flag is true, so two set flags give four coins and no set flag gives none.
 /// </summary>
-public class GameManager : MonoBehaviour {
-	
-	public bool Map1;		public bool Map2;
-	public bool Map3;		public bool Map4;
-	public bool Map5;		public bool Map6;
-	public bool Map7;		public bool Map8;
-	public bool Map9;
-	
-	public GameObject Coin;
-	public GameObject Coin2;
+public partial class GameManager : MonoBehaviour {
 	
 	/// <summary>
 	/// Each CoinPlus method places one Coin and one Coin2 per set flag, and each method has its own
