@@ -8,7 +8,7 @@ using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine {
-	public static class Engine {
+	internal static class Engine {
 		internal class Routine {
 			public MonoBehaviour owner;
 			public IEnumerator body;
@@ -127,7 +127,7 @@ namespace UnityEngine {
 
 		/// <summary>
 		/// OnTriggerEnter goes to both objects when two colliders, one of them a trigger, start to
-		/// overlap. Every collider is a sphere of radius 0.25.
+		/// overlap; colliders are spheres of Physics.Radius.
 		/// </summary>
 		static void Triggers () {
 			List<Collider> all = Colliders();
@@ -135,7 +135,7 @@ namespace UnityEngine {
 			for (int i = 0; i < all.Count; i++) {
 				for (int j = i + 1; j < all.Count; j++) {
 					Collider a = all[i], b = all[j];
-					if ((a.isTrigger || b.isTrigger) && (a.transform.position - b.transform.position).sqrMagnitude < 0.25f) {
+					if ((a.isTrigger || b.isTrigger) && (a.transform.position - b.transform.position).sqrMagnitude < 4 * Physics.Radius * Physics.Radius) {
 						now.Add((a, b));
 						if (!touching.Contains((a, b))) {
 							if (Alive(a)) Message(a.gameObject, "OnTriggerEnter", b);

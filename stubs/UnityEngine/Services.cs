@@ -44,7 +44,7 @@ namespace UnityEngine {
 	}
 
 	public static class Physics {
-		const float Radius = 0.25f;
+		internal const float Radius = 0.25f;
 
 		/// <summary>
 		/// The nearest active collider on the ray; every collider is a sphere of radius 0.25.
