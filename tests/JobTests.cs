@@ -200,7 +200,7 @@ public class JobTests : Play {
 	}
 
 	[Fact]
-	public void Gizmo_taps_open_every_map_at_1700 () {
+	public void Gizmo_taps_open_every_map_at_1700_and_a_restart_keeps_them_open () {
 		StaticManager.mb = 0;
 		string output = ToMap(1);
 		for (int i = 0; i < 17; i++) {
@@ -210,6 +210,10 @@ public class JobTests : Play {
 		Assert.Equal(1700, StaticManager.mb);
 		Run("wait 0.1", "tap Levels Prev 1", "wait 0.1");
 		Assert.Equal(1, UnityEngine.PlayerPrefs.GetInt("SO"));
+		Assert.Null(Active("MapBlock9"));
+		StaticManager.mb = 0;
+		Host.Begin();
+		Run("wait 2.1");
 		Assert.Null(Active("MapBlock9"));
 	}
 

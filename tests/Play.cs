@@ -6,13 +6,14 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Each test starts the game afresh through the start, with saved records wiped and the statics it
+/// Each test starts the game afresh through the start, with both saved stores wiped and the statics it
 /// reads set, then plays it with the start's own commands.
 /// </summary>
 public abstract class Play {
 	protected Play () {
 		PreviewLabs.PlayerPrefs.DeleteAll();
 		PreviewLabs.PlayerPrefs.Flush();
+		File.Delete(Path.Combine(AppContext.BaseDirectory, "EnginePrefs.txt"));
 		StaticManager.AdCount = 0;
 		GameManager.SensorOn = false;
 		GameManager.lv = 0;

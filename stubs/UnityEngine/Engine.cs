@@ -24,15 +24,15 @@ namespace UnityEngine {
 		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
 		/// <summary>
-		/// A fresh start of the player: time, input, labels and in-memory PlayerPrefs are reset and
-		/// the first scene is built.
+		/// A fresh start of the player: time, input and labels are reset, the saved PlayerPrefs are
+		/// read back and the first scene is built.
 		/// </summary>
 		public static void Begin (string first, Action<string> builder) {
 			build = builder;
 			Time.now = 0;
 			Time.timeScale = 1;
 			AudioListener.volume = 1;
-			PlayerPrefs.values.Clear();
+			PlayerPrefs.Load();
 			Input.Clear();
 			GUI.labels.Clear();
 			Load(first);

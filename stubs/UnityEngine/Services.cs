@@ -1,7 +1,10 @@
 // A plain stand-in of the Unity engine's static services, not Unity itself: time, input,
-// raycasts, scene loading, links, in-memory PlayerPrefs, random numbers and GUI labels.
+// raycasts, scene loading, links, PlayerPrefs kept in EnginePrefs.txt beside the program, random
+// numbers and GUI labels.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 
 namespace UnityEngine {
 	/// <summary>
@@ -97,10 +100,21 @@ namespace UnityEngine {
 	}
 
 	/// <summary>
-	/// Kept in memory for the run.
+	/// Kept in EnginePrefs.txt beside the program, read back by Load and written on each change.
 	/// </summary>
 	public static class PlayerPrefs {
+		static readonly string file = Path.Combine(AppContext.BaseDirectory, "EnginePrefs.txt");
 		internal static readonly Dictionary<string, int> values = new Dictionary<string, int>();
+
+		internal static void Load () {
+			values.Clear();
+			if (File.Exists(file)) {
+				foreach (string line in File.ReadAllLines(file)) {
+					string[] pair = line.Split('=');
+					values[pair[0]] = int.Parse(pair[1]);
+				}
+			}
+		}
 
 		public static int GetInt (string key) {
 			values.TryGetValue(key, out int value);
@@ -108,7 +122,10 @@ namespace UnityEngine {
 		}
 
 		public static void SetInt (string key, int value) {
-			values[key] = value;
+			if (GetInt(key) != value) {
+				values[key] = value;
+				File.WriteAllLines(file, values.Select(pair => pair.Key + "=" + pair.Value));
+			}
 		}
 	}
 
