@@ -63,7 +63,7 @@ public static class Host {
 		} else if (words[0] == "show") {
 			Show(rest);
 		} else if (words[0] == "prefs") {
-			foreach (var pair in UnityEngine.PlayerPrefs.values.Concat(PreviewLabs.PlayerPrefs.values).Where(pair => pair.Value != 0)) {
+			foreach (var pair in UnityEngine.PlayerPrefs.saved.values.Concat(PreviewLabs.PlayerPrefs.saved.values).Where(pair => pair.Value != 0)) {
 				Console.WriteLine(pair.Key + " = " + pair.Value);
 			}
 		} else {

@@ -1,39 +1,27 @@
 // A small working replacement of the PreviewLabs PlayerPrefs library: int values kept in memory,
-// written by Flush to a file beside the program and read back from it on first use.
-using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Linq;
-
+// written by Flush to PlayerPrefs.txt beside the program and read back from it on first use.
 namespace PreviewLabs {
 	public static class PlayerPrefs {
-		static readonly string file = Path.Combine(AppContext.BaseDirectory, "PlayerPrefs.txt");
-		internal static readonly Dictionary<string, int> values = new Dictionary<string, int>();
+		internal static readonly SavedInts saved = new SavedInts("PlayerPrefs.txt");
 
 		static PlayerPrefs () {
-			if (File.Exists(file)) {
-				foreach (string line in File.ReadAllLines(file)) {
-					string[] pair = line.Split('=');
-					values[pair[0]] = int.Parse(pair[1]);
-				}
-			}
+			saved.Load();
 		}
 
 		public static int GetInt (string key) {
-			values.TryGetValue(key, out int value);
-			return value;
+			return saved.Get(key);
 		}
 
 		public static void SetInt (string key, int value) {
-			values[key] = value;
+			saved.values[key] = value;
 		}
 
 		public static void Flush () {
-			File.WriteAllLines(file, values.Select(pair => pair.Key + "=" + pair.Value));
+			saved.Save();
 		}
 
 		public static void DeleteAll () {
-			values.Clear();
+			saved.values.Clear();
 		}
 	}
 }

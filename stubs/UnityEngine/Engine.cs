@@ -32,7 +32,7 @@ namespace UnityEngine {
 			Time.now = 0;
 			Time.timeScale = 1;
 			AudioListener.volume = 1;
-			PlayerPrefs.Load();
+			PlayerPrefs.saved.Load();
 			Input.Clear();
 			GUI.labels.Clear();
 			Load(first);

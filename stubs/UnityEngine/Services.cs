@@ -3,8 +3,6 @@
 // numbers and GUI labels.
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Linq;
 
 namespace UnityEngine {
 	/// <summary>
@@ -100,31 +98,20 @@ namespace UnityEngine {
 	}
 
 	/// <summary>
-	/// Kept in EnginePrefs.txt beside the program, read back by Load and written on each change.
+	/// Kept in EnginePrefs.txt beside the program, read back at a fresh start and written on each
+	/// change.
 	/// </summary>
 	public static class PlayerPrefs {
-		static readonly string file = Path.Combine(AppContext.BaseDirectory, "EnginePrefs.txt");
-		internal static readonly Dictionary<string, int> values = new Dictionary<string, int>();
-
-		internal static void Load () {
-			values.Clear();
-			if (File.Exists(file)) {
-				foreach (string line in File.ReadAllLines(file)) {
-					string[] pair = line.Split('=');
-					values[pair[0]] = int.Parse(pair[1]);
-				}
-			}
-		}
+		internal static readonly SavedInts saved = new SavedInts("EnginePrefs.txt");
 
 		public static int GetInt (string key) {
-			values.TryGetValue(key, out int value);
-			return value;
+			return saved.Get(key);
 		}
 
 		public static void SetInt (string key, int value) {
-			if (GetInt(key) != value) {
-				values[key] = value;
-				File.WriteAllLines(file, values.Select(pair => pair.Key + "=" + pair.Value));
+			if (saved.Get(key) != value) {
+				saved.values[key] = value;
+				saved.Save();
 			}
 		}
 	}
