@@ -4,7 +4,7 @@ public class Coins : MonoBehaviour {
 
 	void Update () {
 		// Spins around Y at about 150 degrees per second.
-		transform.Rotate(new Vector3(0,transform.rotation.y+150*Time.deltaTime,0));
+		transform.Rotate(new Vector3(0,150*Time.deltaTime,0));
 	}
 	void OnTriggerEnter (Collider other) {
 		if (other.tag == "Player") {
