@@ -25,12 +25,12 @@ public partial class GameManager : MonoBehaviour {
 					ButtonPressed = hit.collider.gameObject.GetComponent<ButtonId>(); 
 				// Level Set ! 
 				if (ButtonPressed.id == "Level01"){
-					// Every level button runs the same sequence: set lv and mn, Cont(), that
-					// level's InsPlus and CoinPlus, LevelSetting, then the click sound. mn is 1
+					// Every level button runs the same sequence: set lv and levelPage, Cont(), that
+					// level's InsPlus and CoinPlus, LevelSetting, then the click sound. levelPage is 1
 					// for levels 1 to 20, 2 for 21 to 40 and 3 for 41 to 60. Cont() is called only
 					// from level select, not from Next or Restart.
 					lv = 1;
-					mn = 1;
+					levelPage = 1;
 					Cont();
 					InsPlus01();
 					CoinPlus01();
@@ -46,7 +46,7 @@ public partial class GameManager : MonoBehaviour {
 				}
 				if (ButtonPressed.id == "Level02"){
 			   		lv = 2;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus02();
 					CoinPlus02();
@@ -60,7 +60,7 @@ public partial class GameManager : MonoBehaviour {
 			   		
 			   	if (ButtonPressed.id == "Level03"){	
 					lv = 3;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus03();
 					CoinPlus03();
@@ -72,7 +72,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level04"){
 					lv = 4;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus04();
 					CoinPlus04();
@@ -81,7 +81,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level05"){
 					lv = 5;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus05();
 					CoinPlus05();
@@ -90,7 +90,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level06"){
 					lv = 6;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus06();
 					CoinPlus06();
@@ -100,7 +100,7 @@ public partial class GameManager : MonoBehaviour {
 			   		
 			   	if (ButtonPressed.id == "Level07"){
 					lv = 7;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus07();
 					CoinPlus07();
@@ -110,7 +110,7 @@ public partial class GameManager : MonoBehaviour {
 			   		
 			   	if (ButtonPressed.id == "Level08"){
 					lv = 8;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus08();
 					CoinPlus08();
@@ -120,7 +120,7 @@ public partial class GameManager : MonoBehaviour {
 			   	
 			   	if (ButtonPressed.id == "Level09"){
 					lv = 9;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus09();
 					CoinPlus09();
@@ -130,7 +130,7 @@ public partial class GameManager : MonoBehaviour {
 			   	
 			   	if (ButtonPressed.id == "Level10"){
 					lv = 10;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus10();
 					CoinPlus10();
@@ -140,7 +140,7 @@ public partial class GameManager : MonoBehaviour {
 			   	
 			   	if (ButtonPressed.id == "Level11"){
 					lv = 11;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus11();
 					CoinPlus11();
@@ -150,7 +150,7 @@ public partial class GameManager : MonoBehaviour {
 			   	
 			   	if (ButtonPressed.id == "Level12"){
 					lv = 12;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus12();
 					CoinPlus12();
@@ -160,7 +160,7 @@ public partial class GameManager : MonoBehaviour {
 			   	
 			   	if (ButtonPressed.id == "Level13"){
 					lv = 13;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus13();
 					CoinPlus13();
@@ -169,7 +169,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level14"){
 					lv = 14;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus14();
 					CoinPlus14();
@@ -178,7 +178,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level15"){
 					lv = 15;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus15();
 					CoinPlus15();
@@ -187,7 +187,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level16"){
 					lv = 16;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus16();
 					CoinPlus16();
@@ -196,7 +196,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level17"){
 					lv = 17;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus17();
 					CoinPlus17();
@@ -205,7 +205,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level18"){
 					lv = 18;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus18();
 					CoinPlus18();
@@ -214,7 +214,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level19"){
 					lv = 19;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus19();
 					CoinPlus19();
@@ -223,7 +223,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level20"){
 					lv = 20;
-					mn = 1;
+					levelPage = 1;
 			   		Cont();
 			   		InsPlus20();
 					CoinPlus20();
@@ -232,7 +232,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level21"){
 					lv = 21;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus21();
 					CoinPlus21();
@@ -241,7 +241,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level22"){
 					lv = 22;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus22();
 					CoinPlus22();
@@ -250,7 +250,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level23"){
 					lv = 23;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus23();
 					CoinPlus23();
@@ -259,7 +259,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level24"){
 					lv = 24;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus24();
 					CoinPlus24();
@@ -268,7 +268,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level25"){
 					lv = 25;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus25();
 					CoinPlus25();
@@ -277,7 +277,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level26"){
 					lv = 26;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus26();
 					CoinPlus26();
@@ -286,7 +286,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level27"){
 					lv = 27;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus27();
 					CoinPlus27();
@@ -295,7 +295,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level28"){
 					lv = 28;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus28();
 					CoinPlus28();
@@ -304,7 +304,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level29"){
 					lv = 29;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus29();
 					CoinPlus29();
@@ -313,7 +313,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level30"){
 					lv = 30;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus30();
 					CoinPlus30();
@@ -322,7 +322,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level31"){
 					lv = 31;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus31();
 					CoinPlus31();
@@ -331,7 +331,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level32"){
 					lv = 32;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus32();
 					CoinPlus32();
@@ -340,7 +340,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level33"){
 					lv = 33;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus33();
 					CoinPlus33();
@@ -349,7 +349,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level34"){
 					lv = 34;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus34();
 					CoinPlus34();
@@ -358,7 +358,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level35"){
 					lv = 35;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus35();
 					CoinPlus35();
@@ -367,7 +367,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level36"){
 					lv = 36;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus36();
 					CoinPlus36();
@@ -376,7 +376,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level37"){
 					lv = 37;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus37();
 					CoinPlus37();
@@ -385,7 +385,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level38"){
 					lv = 38;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus38();
 					CoinPlus38();
@@ -394,7 +394,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level39"){
 					lv = 39;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus39();
 					CoinPlus39();
@@ -403,7 +403,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level40"){
 					lv = 40;
-					mn = 2;
+					levelPage = 2;
 			   		Cont();
 			   		InsPlus40();
 					CoinPlus40();
@@ -413,7 +413,7 @@ public partial class GameManager : MonoBehaviour {
 			   	
 			   	if (ButtonPressed.id == "Level41"){
 					lv = 41;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus41();
 					CoinPlus41();
@@ -422,7 +422,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level42"){
 					lv = 42;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus42();
 					CoinPlus42();
@@ -431,7 +431,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level43"){
 					lv = 43;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus43();
 					CoinPlus43();
@@ -440,7 +440,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level44"){
 					lv = 44;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus44();
 					CoinPlus44();
@@ -449,7 +449,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level45"){
 					lv = 45;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus45();
 					CoinPlus45();
@@ -458,7 +458,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level46"){
 					lv = 46;
-					mn = 3;
+					levelPage = 3;
 				  	Cont();
 			   		InsPlus46();
 					CoinPlus46();
@@ -467,7 +467,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level47"){
 					lv = 47;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus47();
 					CoinPlus47();
@@ -476,7 +476,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level48"){
 					lv = 48;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus48();
 					CoinPlus48();
@@ -485,7 +485,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level49"){
 					lv = 49;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus49();
 					CoinPlus49();
@@ -494,7 +494,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level50"){
 					lv = 50;	
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus50();
 					CoinPlus50();
@@ -503,7 +503,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level51"){
 					lv = 51;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus51();
 					CoinPlus51();
@@ -512,7 +512,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level52"){
 					lv = 52;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus52();
 					CoinPlus52();
@@ -521,7 +521,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level53"){
 					lv = 53;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus53();
 					CoinPlus53();
@@ -530,7 +530,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level54"){
 					lv = 54;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus54();
 					CoinPlus54();
@@ -539,7 +539,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level55"){
 					lv = 55;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus55();
 					CoinPlus55();
@@ -548,7 +548,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level56"){
 					lv = 56;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus56();
 					CoinPlus56();
@@ -557,7 +557,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level57"){
 					lv = 57;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus57();
 					CoinPlus57();
@@ -566,7 +566,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level58"){
 					lv = 58;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus58();
 					CoinPlus58();
@@ -575,7 +575,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level59"){
 					lv = 59;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus59();
 					CoinPlus59();
@@ -584,7 +584,7 @@ public partial class GameManager : MonoBehaviour {
 			   	}
 			   	if (ButtonPressed.id == "Level60"){
 					lv = 60;
-					mn = 3;
+					levelPage = 3;
 			   		Cont();
 			   		InsPlus60();
 					CoinPlus60();
@@ -687,11 +687,11 @@ public partial class GameManager : MonoBehaviour {
 				
 				// Operation Gizmo
 				if(ButtonPressed.id == "Gizmo"){
-					// Each tap adds 100 to StaticManager.mb, and the sound plays only while the
+					// Each tap adds 100 to StaticManager.gizmoTotal, and the sound plays only while the
 					// total stays under 1700. Starting from 0, the first 16 taps play it and later
 					// taps are silent.
-					StaticManager.mb += 100;
-					if (StaticManager.mb < 1700) {
+					StaticManager.gizmoTotal += 100;
+					if (StaticManager.gizmoTotal < 1700) {
 						Sound9();
 					}				
 				}
@@ -748,18 +748,18 @@ public partial class GameManager : MonoBehaviour {
 					StopAllCoroutines();
 					ScoreShow.gameObject.SetActiveRecursively(false);
 					_ScoreManager.GetComponent<ScoreManager>().ShowTime = false;
-					// mn picks which world page of the level select comes into view. The Levels
-					// panel sits at z 0, -30 or -60, that is -30 × (mn - 1), so mn 2 gives -30.
-					// With mn outside 1 to 3, neither Reset nor the move runs.
-					if(mn == 1){	
+					// levelPage picks which world page of the level select comes into view. The Levels
+					// panel sits at z 0, -30 or -60, that is -30 × (levelPage - 1), so levelPage 2 gives -30.
+					// With levelPage outside 1 to 3, neither Reset nor the move runs.
+					if(levelPage == 1){	
 						Reset();
 						Levels.transform.position = new Vector3(0,0,0);
 					}
-					if(mn == 2){	
+					if(levelPage == 2){	
 						Reset();
 						Levels.transform.position = new Vector3(0,0,-30);
 					}
-					if(mn == 3){	
+					if(levelPage == 3){	
 						Reset();
 						Levels.transform.position = new Vector3(0,0,-60);
 					}
@@ -786,10 +786,10 @@ public partial class GameManager : MonoBehaviour {
 					// Next is keyed on scorelv, not lv, because every branch below rewrites lv to
 					// scorelv + 1. If these tests read lv, each branch would set off the next one
 					// and run on to the last level. scorelv itself is never changed here, so at
-					// most one branch runs. For example, scorelv 20 loads lv 21 with mn 2.
+					// most one branch runs. For example, scorelv 20 loads lv 21 with levelPage 2.
 					if(scorelv == 1){	
 		   				lv = 2;
-						mn = 1;
+						levelPage = 1;
 		   				InsPlus02();
 						CoinPlus02();
 		   				LevelSetting();
@@ -803,7 +803,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// NarrowWay
 	   				if(scorelv == 2){	
 						lv = 3;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus03();
 						CoinPlus03();
 	   					LevelSetting();
@@ -813,21 +813,21 @@ public partial class GameManager : MonoBehaviour {
 	   				}
 	   				if(scorelv == 3){	
 						lv = 4;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus04();
 						CoinPlus04();
 	   					LevelSetting();
 			   		}
 	   				if(scorelv == 4){	
 						lv = 5;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus05();
 						CoinPlus05();
 	   					LevelSetting();
 	   				}
 	   				if(scorelv == 5){	
 						lv = 6;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus06();
 						CoinPlus06();
 	   					LevelSetting();
@@ -835,7 +835,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Roll
 	   				if(scorelv == 6){
 						lv = 7;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus07();
 						CoinPlus07();
 	   					LevelSetting();
@@ -843,7 +843,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Foggy
 	   				if(scorelv == 7){
 						lv = 8;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus08();
 						CoinPlus08();
 	   					LevelSetting();
@@ -851,7 +851,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Fence1
 	   				if(scorelv == 8){
 						lv = 9;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus09();
 						CoinPlus09();
 	   					LevelSetting();
@@ -859,7 +859,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// LongAndLong
 	   				if(scorelv == 9){
 						lv = 10;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus10();
 						CoinPlus10();
 	   					LevelSetting();
@@ -867,7 +867,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ColorUp
 	   				if(scorelv == 10){
 						lv = 11;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus11();
 						CoinPlus11();
 	   					LevelSetting();
@@ -875,7 +875,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Stairs1
 	   				if(scorelv == 11){
 						lv = 12;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus12();
 						CoinPlus12();
 	   					LevelSetting();
@@ -883,7 +883,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// FifteenKeys
 	   				if(scorelv == 12){
 						lv = 13;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus13();
 						CoinPlus13();
 	   					LevelSetting();
@@ -891,7 +891,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Lane
 	   				if(scorelv == 13){
 						lv = 14;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus14();
 						CoinPlus14();
 	   					LevelSetting();
@@ -899,7 +899,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// MoveOneTile
 	   				if(scorelv == 14){
 						lv = 15;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus15();
 						CoinPlus15();
 	   					LevelSetting();
@@ -907,7 +907,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// CrystalMaze
 	   				if(scorelv == 15){
 						lv = 16;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus16();
 						CoinPlus16();
 	   					LevelSetting();
@@ -915,7 +915,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Zee
 	  				if(scorelv == 16){
 						lv = 17;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus17();
 						CoinPlus17();
 	   					LevelSetting();
@@ -923,7 +923,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Match
 	  				if(scorelv == 17){
 						lv = 18;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus18();
 						CoinPlus18();
 	   					LevelSetting();
@@ -931,7 +931,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Move2Opposite
 	   				if(scorelv == 18){
 						lv = 19;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus19();
 						CoinPlus19();
 	   					LevelSetting();
@@ -939,7 +939,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Run
 	   				if(scorelv == 19){
 						lv = 20;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus20();
 						CoinPlus20();
 	   					LevelSetting();
@@ -947,7 +947,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Wow
 	   				if(scorelv == 20){
 						lv = 21;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus21();
 						CoinPlus21();
 	   					LevelSetting();
@@ -955,28 +955,28 @@ public partial class GameManager : MonoBehaviour {
 	   				// Around
 	   				if(scorelv == 21){
 						lv = 22;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus22();
 						CoinPlus22();
 	   					LevelSetting();
 			   		}
 	   				if(scorelv == 22){
 						lv = 23;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus23();
 						CoinPlus23();
 	   					LevelSetting();
 			   		}
 	   				if(scorelv == 23){
 						lv = 24;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus24();
 						CoinPlus24();
 	   					LevelSetting();
 			   		}
 	   				if(scorelv == 24){
 						lv = 25;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus25();
 						CoinPlus25();
 	   					LevelSetting();
@@ -984,7 +984,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// FifteenKeys 2
 	   				if(scorelv == 25){
 						lv = 26;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus26();
 						CoinPlus26();
 	   					LevelSetting();
@@ -992,7 +992,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// FrogJump
 	   				if(scorelv == 26){
 						lv = 27;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus27();
 						CoinPlus27();
 	   					LevelSetting();
@@ -1000,7 +1000,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// LuckyBox
 	   				if(scorelv == 27){
 						lv = 28;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus28();
 						CoinPlus28();
 	   					LevelSetting();
@@ -1008,7 +1008,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Crowded3
 	   				if(scorelv == 28){
 						lv = 29;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus29();
 						CoinPlus29();
 	   					LevelSetting();
@@ -1016,7 +1016,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Move3
 	   				if(scorelv == 29){
 						lv = 30;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus30();
 						CoinPlus30();
 	   					LevelSetting();
@@ -1024,7 +1024,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// SimpleMaze
 	   				if(scorelv == 30){
 						lv = 31;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus31();
 						CoinPlus31();
 	   					LevelSetting();
@@ -1032,7 +1032,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// HardColorChange
 	   				if(scorelv == 31){
 						lv = 32;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus32();
 						CoinPlus32();
 	   					LevelSetting();
@@ -1040,7 +1040,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Threein
 	   				if(scorelv == 32){
 						lv = 33;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus33();
 						CoinPlus33();
 	   					LevelSetting();
@@ -1048,7 +1048,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// EasyMazeKeys
 	   				if(scorelv == 33){
 						lv = 34;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus34();
 						CoinPlus34();
 	   					LevelSetting();
@@ -1056,7 +1056,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// SlowTeleport
 	   				if(scorelv == 34){
 						lv = 35;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus35();
 						CoinPlus35();
 	   					LevelSetting();
@@ -1064,7 +1064,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Stairs2
 	   				if(scorelv == 35){
 						lv = 36;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus36();
 						CoinPlus36();
 	   					LevelSetting();
@@ -1072,7 +1072,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Route9
 	   				if(scorelv == 36){
 						lv = 37;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus37();
 						CoinPlus37();
 	   					LevelSetting();
@@ -1080,7 +1080,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// QuickTouch
 	   				if(scorelv == 37){
 						lv = 38;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus38();
 						CoinPlus38();
 	   					LevelSetting();
@@ -1088,7 +1088,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// LampMaze
 	   				if(scorelv == 38){
 						lv = 39;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus39();
 						CoinPlus39();
 	   					LevelSetting();
@@ -1096,7 +1096,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Teleportation
 	   				if(scorelv == 39){
 						lv = 40;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus40();
 						CoinPlus40();
 	   					LevelSetting();
@@ -1104,7 +1104,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// TeleportT
 	   				if(scorelv == 40){
 						lv = 41;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus41();
 						CoinPlus41();
 	   					LevelSetting();
@@ -1112,7 +1112,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// SpinCross
 	   				if(scorelv == 41){
 						lv = 42;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus42();
 						CoinPlus42();
 	   					LevelSetting();
@@ -1120,7 +1120,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChangeMaze
 	   				if(scorelv == 42){
 						lv = 43;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus43();
 						CoinPlus43();
 	   					LevelSetting();
@@ -1128,7 +1128,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// HardColorChangeKeys
 	   				if(scorelv == 43){
 						lv = 44;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus44();
 						CoinPlus44();
 	   					LevelSetting();
@@ -1136,7 +1136,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChameleonH
 	   				if(scorelv == 44){
 						lv = 45;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus45();
 						CoinPlus45();
 	   					LevelSetting();
@@ -1144,7 +1144,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// SameColor
 	   				if(scorelv == 45){
 						lv = 46;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus46();
 						CoinPlus46();
 	   					LevelSetting();
@@ -1152,7 +1152,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChameleonH2
 	   				if(scorelv == 46){
 						lv = 47;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus47();
 						CoinPlus47();
 	   					LevelSetting();
@@ -1160,7 +1160,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChangeAgain1
 	   				if(scorelv == 47){
 						lv = 48;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus48();
 						CoinPlus48();
 	   					LevelSetting();
@@ -1168,7 +1168,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChameleonH3
 	   				if(scorelv == 48){
 						lv = 49;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus49();
 						CoinPlus49();
 	   					LevelSetting();
@@ -1176,7 +1176,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Gallery
 	   				if(scorelv == 49){
 						lv = 50;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus50();
 						CoinPlus50();
 	   					LevelSetting();
@@ -1184,7 +1184,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Condition2
 	   				if(scorelv == 50){
 						lv = 51;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus51();
 						CoinPlus51();
 	   					LevelSetting();
@@ -1192,7 +1192,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// BackAndForth
 	   				if(scorelv == 51){
 						lv = 52;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus52();
 						CoinPlus52();
 	   					LevelSetting();
@@ -1200,7 +1200,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Run15
 	   				if(scorelv == 52){
 						lv = 53;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus53();
 						CoinPlus53();
 	   					LevelSetting();
@@ -1208,7 +1208,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Changing
 	   				if(scorelv == 53){
 						lv = 54;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus54();
 						CoinPlus54();
 	   					LevelSetting();
@@ -1216,7 +1216,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// FiveRound
 	   				if(scorelv == 54){
 						lv = 55;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus55();
 						CoinPlus55();
 	   					LevelSetting();
@@ -1224,7 +1224,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// MiddleMiddleMiddle
 	   				if(scorelv == 55){
 						lv = 56;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus56();
 						CoinPlus56();
 	   					LevelSetting();
@@ -1232,7 +1232,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Mesh
 	   				if(scorelv == 56){
 						lv = 57;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus57();
 						CoinPlus57();
 	   					LevelSetting();
@@ -1240,7 +1240,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// IHaveColor
 	   				if(scorelv == 57){
 						lv = 58;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus58();
 						CoinPlus58();
 	   					LevelSetting();
@@ -1248,7 +1248,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// EgyptianTombMap
 	   				if(scorelv == 58){
 						lv = 59;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus59();
 						CoinPlus59();
 	   					LevelSetting();
@@ -1256,7 +1256,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Condition
 	   				if(scorelv == 59){
 						lv = 60;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus60();
 						CoinPlus60();
 	   					LevelSetting();
@@ -1264,7 +1264,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Ending
 	   				if(scorelv == 60){
 						// There is no level after 60. This returns to the world-3 page of level
-						// select (z -60, as mn 3 gives in OkMainButton), uses the same camera
+						// select (z -60, as levelPage 3 gives in OkMainButton), uses the same camera
 						// pose, and shows OkMainButton.
 						Reset();
 						Levels.transform.position = new Vector3(0,0,-60);
@@ -1321,7 +1321,7 @@ public partial class GameManager : MonoBehaviour {
 					// nothing.
 					if(lv == 1){
 						lv = 1;
-						mn = 1;
+						levelPage = 1;
 					   	InsPlus01();
 						CoinPlus01();
 		   				LevelSetting();
@@ -1332,7 +1332,7 @@ public partial class GameManager : MonoBehaviour {
 			   		}
 			   		if(lv == 2){
 						lv = 2;
-						mn = 1;
+						levelPage = 1;
 			   			InsPlus02();
 						CoinPlus02();
 			   			LevelSetting();
@@ -1344,7 +1344,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// NarrowWay
 	   				if(lv == 3){
 						lv = 3;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus03();
 						CoinPlus03();
 	   					LevelSetting();
@@ -1354,21 +1354,21 @@ public partial class GameManager : MonoBehaviour {
 	   				}
 	   				if(lv == 4){
 						lv = 4;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus04();
 						CoinPlus04();
 	   					LevelSetting();
 			   		}
 	   				if(lv == 5){
 						lv = 5;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus05();
 						CoinPlus05();
 	   					LevelSetting();
 	   				}
 	   				if(lv == 6){
 						lv = 6;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus06();
 						CoinPlus06();
 	   					LevelSetting();
@@ -1376,7 +1376,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Roll
 	   				if(lv == 7){
 						lv = 7;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus07();
 						CoinPlus07();
 	   					LevelSetting();
@@ -1384,7 +1384,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Foggy
 	   				if(lv == 8){
 						lv = 8;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus08();
 						CoinPlus08();
 	   					LevelSetting();
@@ -1392,7 +1392,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Fence1
 	   				if(lv == 9){
 						lv = 9;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus09();
 						CoinPlus09();
 	   					LevelSetting();
@@ -1400,7 +1400,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// LongAndLong
 	   				if(lv == 10){
 						lv = 10;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus10();
 						CoinPlus10();
 	   					LevelSetting();
@@ -1408,7 +1408,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ColorUp
 	   				if(lv == 11){
 						lv = 11;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus11();
 						CoinPlus11();
 	   					LevelSetting();
@@ -1416,7 +1416,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Stairs1
 	   				if(lv == 12){
 						lv = 12;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus12();
 						CoinPlus12();
 	   					LevelSetting();
@@ -1424,7 +1424,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// FifteenKeys
 	   				if(lv == 13){
 						lv = 13;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus13();
 						CoinPlus13();
 	   					LevelSetting();
@@ -1432,7 +1432,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Lane
 	   				if(lv == 14){
 						lv = 14;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus14();
 						CoinPlus14();
 	   					LevelSetting();
@@ -1440,7 +1440,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// MoveOneTile
 	   				if(lv == 15){
 						lv = 15;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus15();
 						CoinPlus15();
 	   					LevelSetting();
@@ -1448,7 +1448,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// CrystalMaze
 	   				if(lv == 16){
 						lv = 16;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus16();
 						CoinPlus16();
 	   					LevelSetting();
@@ -1456,7 +1456,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Zee
 	  				if(lv == 17){
 						lv = 17;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus17();
 						CoinPlus17();
 	   					LevelSetting();
@@ -1464,7 +1464,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Match
 	  				if(lv == 18){
 						lv = 18;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus18();
 						CoinPlus18();
 	   					LevelSetting();
@@ -1472,7 +1472,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Move2Opposite
 	   				if(lv == 19){
 						lv = 19;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus19();
 						CoinPlus19();
 	   					LevelSetting();
@@ -1480,7 +1480,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Run
 	   				if(lv == 20){
 						lv = 20;
-						mn = 1;
+						levelPage = 1;
 	   					InsPlus20();
 						CoinPlus20();
 	   					LevelSetting();
@@ -1488,7 +1488,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Wow
 	   				if(lv == 21){
 						lv = 21;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus21();
 						CoinPlus21();
 	   					LevelSetting();
@@ -1496,28 +1496,28 @@ public partial class GameManager : MonoBehaviour {
 	   				// Around
 	   				if(lv == 22){
 						lv = 22;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus22();
 						CoinPlus22();
 	   					LevelSetting();
 			   		}
 	   				if(lv == 23){
 						lv = 23;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus23();
 						CoinPlus23();
 	   					LevelSetting();
 			   		}
 	   				if(lv == 24){
 						lv = 24;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus24();
 						CoinPlus24();
 	   					LevelSetting();
 			   		}
 	   				if(lv == 25){
 						lv = 25;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus25();
 						CoinPlus25();
 	   					LevelSetting();
@@ -1525,7 +1525,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// FifteenKeys 2
 	   				if(lv == 26){
 						lv = 26;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus26();
 						CoinPlus26();
 	   					LevelSetting();
@@ -1533,7 +1533,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// FrogJump
 	   				if(lv == 27){
 						lv = 27;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus27();
 						CoinPlus27();
 	   					LevelSetting();
@@ -1541,7 +1541,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// LuckyBox
 	   				if(lv == 28){
 						lv = 28;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus28();
 						CoinPlus28();
 	   					LevelSetting();
@@ -1549,7 +1549,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Crowded3
 	   				if(lv == 29){
 						lv = 29;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus29();
 						CoinPlus29();
 	   					LevelSetting();
@@ -1557,7 +1557,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Move3
 	   				if(lv == 30){
 						lv = 30;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus30();
 						CoinPlus30();
 	   					LevelSetting();
@@ -1565,7 +1565,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// SimpleMaze
 	   				if(lv == 31){
 						lv = 31;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus31();
 						CoinPlus31();
 	   					LevelSetting();
@@ -1573,7 +1573,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// HardColorChange
 	   				if(lv == 32){
 						lv = 32;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus32();
 						CoinPlus32();
 	   					LevelSetting();
@@ -1581,7 +1581,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Threein
 	   				if(lv == 33){
 						lv = 33;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus33();
 						CoinPlus33();
 	   					LevelSetting();
@@ -1589,7 +1589,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// EasyMazeKeys
 	   				if(lv == 34){
 						lv = 34;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus34();
 						CoinPlus34();
 	   					LevelSetting();
@@ -1597,7 +1597,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// SlowTeleport
 	   				if(lv == 35){
 						lv = 35;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus35();
 						CoinPlus35();
 	   					LevelSetting();
@@ -1605,7 +1605,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Stairs2
 	   				if(lv == 36){
 						lv = 36;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus36();
 						CoinPlus36();
 	   					LevelSetting();
@@ -1613,7 +1613,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Route9
 	   				if(lv == 37){
 						lv = 37;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus37();
 						CoinPlus37();
 	   					LevelSetting();
@@ -1621,7 +1621,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// QuickTouch
 	   				if(lv == 38){
 						lv = 38;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus38();
 						CoinPlus38();
 	   					LevelSetting();
@@ -1629,7 +1629,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// LampMaze
 	   				if(lv == 39){
 						lv = 39;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus39();
 						CoinPlus39();
 	   					LevelSetting();
@@ -1637,7 +1637,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Teleportation
 	   				if(lv == 40){
 						lv = 40;
-						mn = 2;
+						levelPage = 2;
 	   					InsPlus40();
 						CoinPlus40();
 	   					LevelSetting();
@@ -1645,7 +1645,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// TeleportT
 	   				if(lv == 41){
 						lv = 41;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus41();
 						CoinPlus41();
 	   					LevelSetting();
@@ -1653,7 +1653,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// SpinCross
 	   				if(lv == 42){
 						lv = 42;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus42();
 						CoinPlus42();
 	   					LevelSetting();
@@ -1661,7 +1661,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChangeMaze
 	   				if(lv == 43){
 						lv = 43;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus43();
 						CoinPlus43();
 	   					LevelSetting();
@@ -1669,7 +1669,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// HardColorChangeKeys
 	   				if(lv == 44){
 						lv = 44;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus44();
 						CoinPlus44();
 	   					LevelSetting();
@@ -1677,7 +1677,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChameleonH
 	   				if(lv == 45){
 						lv = 45;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus45();
 						CoinPlus45();
 	   					LevelSetting();
@@ -1685,7 +1685,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// SameColor
 	   				if(lv == 46){
 						lv = 46;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus46();
 						CoinPlus46();
 	   					LevelSetting();
@@ -1693,7 +1693,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChameleonH2
 	   				if(lv == 47){
 						lv = 47;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus47();
 						CoinPlus47();
 	   					LevelSetting();
@@ -1701,7 +1701,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChangeAgain1
 	   				if(lv == 48){
 						lv = 48;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus48();
 						CoinPlus48();
 	   					LevelSetting();
@@ -1709,7 +1709,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// ChameleonH3
 	   				if(lv == 49){
 						lv = 49;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus49();
 						CoinPlus49();
 	   					LevelSetting();
@@ -1717,7 +1717,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Gallery
 	   				if(lv == 50){
 						lv = 50;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus50();
 						CoinPlus50();
 	   					LevelSetting();
@@ -1725,7 +1725,7 @@ public partial class GameManager : MonoBehaviour {
 	   				// Condition2
 	   				if(lv == 51){
 						lv = 51;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus51();
 						CoinPlus51();
 	   					LevelSetting();
@@ -1733,7 +1733,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// BackAndForth
 	   				if(lv == 52){
 						lv = 52;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus52();
 						CoinPlus52();
 	   					LevelSetting();
@@ -1741,7 +1741,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Run15
 	   				if(lv == 53){
 						lv = 53;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus53();
 						CoinPlus53();
 	   					LevelSetting();
@@ -1749,7 +1749,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Changing
 	   				if(lv == 54){
 						lv = 54;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus54();
 						CoinPlus54();
 	   					LevelSetting();
@@ -1757,7 +1757,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// FiveRound
 	   				if(lv == 55){
 						lv = 55;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus55();
 						CoinPlus55();
 	   					LevelSetting();
@@ -1765,7 +1765,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// MiddleMiddleMiddle
 	   				if(lv == 56){
 						lv = 56;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus56();
 						CoinPlus56();
 	   					LevelSetting();
@@ -1773,7 +1773,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Mesh
 	   				if(lv == 57){
 						lv = 57;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus57();
 						CoinPlus57();
 	   					LevelSetting();
@@ -1781,7 +1781,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// IHaveColor
 	   				if(lv == 58){
 						lv = 58;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus58();
 						CoinPlus58();
 	   					LevelSetting();
@@ -1789,7 +1789,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// EgyptianTombMap
 	   				if(lv == 59){
 						lv = 59;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus59();
 						CoinPlus59();
 	   					LevelSetting();
@@ -1797,7 +1797,7 @@ public partial class GameManager : MonoBehaviour {
 			   		// Condition
 	   				if(lv == 60){
 						lv = 60;
-						mn = 3;
+						levelPage = 3;
 	   					InsPlus60();
 						CoinPlus60();
 	   					LevelSetting();

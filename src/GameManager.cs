@@ -10,7 +10,7 @@ public partial class GameManager : MonoBehaviour {
 	public int totalCoin;
 	public int foundCoin;
 	public int LvInt;
-	public static int mn;
+	public static int levelPage;
 	float timePrev;
 	public GUISkin skin;
 	public bool Map1;

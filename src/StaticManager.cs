@@ -3,7 +3,7 @@ using UnityEngine;
 public class StaticManager : MonoBehaviour {	
 	public static int AdCount;
 	public int SO;
-	public static int mb;
+	public static int gizmoTotal;
 	public int Cleared1;
 	public int Cleared2;
 	public int Cleared3;
@@ -28,7 +28,7 @@ public class StaticManager : MonoBehaviour {
 		// GetInt returns 0 for a missing key, so a first run starts with no stages cleared and
 		// zero points.
 		SO=PlayerPrefs.GetInt("SO");
-		mb=PlayerPrefs.GetInt("MB");
+		gizmoTotal=PlayerPrefs.GetInt("MB");
 		Cleared1=PlayerPrefs.GetInt("Cleared1");
 		Cleared2=PlayerPrefs.GetInt("Cleared2");
 		Cleared3=PlayerPrefs.GetInt("Cleared3");
@@ -54,14 +54,14 @@ public class StaticManager : MonoBehaviour {
 		
 		
 		
-		// SO is stored before it is recomputed below, so the saved SO follows mb one frame late.
+		// SO is stored before it is recomputed below, so the saved SO follows gizmoTotal one frame late.
 		PlayerPrefs.SetInt("SO",SO);
-		PlayerPrefs.SetInt("MB",mb);
-		// For example, mb 1700 gives SO 1 and mb 1699 gives SO 0.
-		if(mb>=1700){
+		PlayerPrefs.SetInt("MB",gizmoTotal);
+		// For example, gizmoTotal 1700 gives SO 1 and gizmoTotal 1699 gives SO 0.
+		if(gizmoTotal>=1700){
 			SO=1;
 		}
-		else if(mb<1700){
+		else if(gizmoTotal<1700){
 			SO=0;
 		}
 		

@@ -201,17 +201,17 @@ public class JobTests : Play {
 
 	[Fact]
 	public void Gizmo_taps_open_every_map_at_1700_and_a_restart_keeps_them_open () {
-		StaticManager.mb = 0;
+		StaticManager.gizmoTotal = 0;
 		string output = ToMap(1);
 		for (int i = 0; i < 17; i++) {
 			output += Run("tap Gizmo");
 		}
 		Assert.Equal(16, Regex.Matches(output, "sound Sounds9").Count);
-		Assert.Equal(1700, StaticManager.mb);
+		Assert.Equal(1700, StaticManager.gizmoTotal);
 		Run("wait 0.1", "tap Levels Prev 1", "wait 0.1");
 		Assert.Equal(1, UnityEngine.PlayerPrefs.GetInt("SO"));
 		Assert.Null(Active("MapBlock9"));
-		StaticManager.mb = 0;
+		StaticManager.gizmoTotal = 0;
 		Host.Begin();
 		Run("wait 2.1");
 		Assert.Null(Active("MapBlock9"));

@@ -62,7 +62,7 @@ public class RuleTests : Play {
 		PlayLevel(1, 20);
 		Clear(10);
 		Run("wait 0.1", "tap NextButton");
-		Assert.Equal((21, 2), (GameManager.lv, GameManager.mn));
+		Assert.Equal((21, 2), (GameManager.lv, GameManager.levelPage));
 		Assert.NotNull(Active("Lv21(Clone)"));
 	}
 
