@@ -3,8 +3,6 @@ using UnityEngine;
 
 [Serializable]
 public class CameraOffsetFollow : MonoBehaviour {
-    public CameraOffsetFollow() {
-    }
     /// <summary>
     /// Camera height is kept; x trails half a unit sideways.
     /// </summary>

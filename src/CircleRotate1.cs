@@ -3,8 +3,6 @@ using UnityEngine;
 
 [Serializable]
 public class CircleRotate1 : MonoBehaviour {
-    public CircleRotate1() {
-    }
     /// <summary>
     /// Scaling by deltaTime keeps the turn at 15 degrees per second regardless of frame rate.
     /// </summary>
